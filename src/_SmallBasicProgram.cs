@@ -6,7 +6,7 @@ internal sealed class _SmallBasicProgram
     static Primitive panswer;
     static Primitive banswer;
     static Primitive name;
-    static Primitive laaplwpdl;
+    static Primitive open;
     static Primitive mystery;
     static Primitive life;
     static Primitive stab;
@@ -72,7 +72,7 @@ internal sealed class _SmallBasicProgram
             Microsoft.SmallBasic.Library.TextWindow.WriteLine(" [William] Good heavens, is that a treasure chest?!");
             Microsoft.SmallBasic.Library.Program.Delay(3000);
             Microsoft.SmallBasic.Library.TextWindow.WriteLine(" {Do you want to open it?} ");
-            laaplwpdl = Microsoft.SmallBasic.Library.TextWindow.Read();
+            open = Microsoft.SmallBasic.Library.TextWindow.Read();
             while (true) {
                 Microsoft.SmallBasic.Library.TextWindow.WriteLine(" {Its locked? Maybe you should look for a key... type the mystery word below} ");
                 mystery = Microsoft.SmallBasic.Library.TextWindow.Read();
